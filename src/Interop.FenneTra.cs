@@ -1,0 +1,269 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace FenneTra
+{
+    [Guid("06B67DC7-B486-4241-9536-236E34BA1D63")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __Cam
+    {
+    }
+    
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void __Cam_GetSettingsEventHandler(ref int nMediaID);
+
+    public delegate void __Cam_SettingsSelectedEventHandler(int nMediaID);
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void __Cam_CamClosedEventHandler();
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void __Cam_CamOpenEventHandler();
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void __Cam_CamErrorEventHandler();
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void __Cam_ConnectionStatusChangedEventHandler(int nStatus, int lMachineInfo);
+    
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void __Cam_InitializedEventHandler();
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void __Cam_LiveStreamOffEventHandler();
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void __Cam_LiveStreamOnEventHandler();
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void __Cam_NewObjectDetectedEventHandler(int X, int Y, int Height, int Rows);
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void __Cam_NotifyImageReadyEventHandler(string FileName);
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void __Cam_NotifyImageReadyOnMemoryEventHandler(ref short rArray, int Width, int Height, int RectId, ref bool UseForFormAndPosition);
+
+    public delegate void __Cam_ReRegisterUserLicenceEventHandler(int nFoundUSBKeyID);
+
+    public delegate void __Cam_MouseDownEventHandler(short Button, short Shift, float x, float y);
+
+    public delegate void __Cam_MouseUpEventHandler(short Button, short Shift, float x, float y);
+
+    public delegate void __Cam_KeyDownEventHandler(short KeyCode, short Shift);
+
+    public delegate void __Cam_KeyUpEventHandler(short KeyCode, short Shift);
+
+    public delegate void __Cam_KeyPressEventHandler(short KeyAscii);
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class __Cam_SinkHelper : __Cam
+    {
+        public int m_dwCookie;
+
+        public __Cam_GetSettingsEventHandler m_GetSettingsDelegate;
+
+        public __Cam_SettingsSelectedEventHandler m_SettingsSelectedDelegate;
+
+        public __Cam_CamClosedEventHandler m_CamClosedDelegate;
+
+        public __Cam_CamOpenEventHandler m_CamOpenDelegate;
+
+        public __Cam_CamErrorEventHandler m_CamErrorDelegate;
+
+        public __Cam_ConnectionStatusChangedEventHandler m_ConnectionStatusChangedDelegate;
+
+        public __Cam_InitializedEventHandler m_InitializedDelegate;
+
+        public __Cam_LiveStreamOffEventHandler m_LiveStreamOffDelegate;
+
+        public __Cam_LiveStreamOnEventHandler m_LiveStreamOnDelegate;
+
+        public __Cam_NewObjectDetectedEventHandler m_NewObjectDetectedDelegate;
+
+        public __Cam_NotifyImageReadyEventHandler m_NotifyImageReadyDelegate;
+
+        public __Cam_NotifyImageReadyOnMemoryEventHandler m_NotifyImageReadyOnMemoryDelegate;
+
+        public __Cam_ReRegisterUserLicenceEventHandler m_ReRegisterUserLicenceDelegate;
+
+        public __Cam_MouseDownEventHandler m_MouseDownDelegate;
+
+        public __Cam_MouseUpEventHandler m_MouseUpDelegate;
+
+        public __Cam_KeyDownEventHandler m_KeyDownDelegate;
+
+        public __Cam_KeyUpEventHandler m_KeyUpDelegate;
+
+        public __Cam_KeyPressEventHandler m_KeyPressDelegate;
+
+        public void GetSettings(ref int mediaId)
+        {
+            if (this.m_GetSettingsDelegate != null)
+            {
+                this.m_GetSettingsDelegate(ref mediaId);
+            }
+        }
+
+        public void SettingsSelected(int mediaId)
+        {
+            if (this.m_SettingsSelectedDelegate != null)
+            {
+                this.m_SettingsSelectedDelegate(mediaId);
+            }
+        }
+
+        public void CamClosed()
+        {
+            if (this.m_CamClosedDelegate != null)
+            {
+                this.m_CamClosedDelegate();
+            }
+        }
+
+        public void CamOpen()
+        {
+            if (this.m_CamOpenDelegate != null)
+            {
+                this.m_CamOpenDelegate();
+            }
+        }
+
+        public void CamError()
+        {
+            if (this.m_CamErrorDelegate != null)
+            {
+                this.m_CamErrorDelegate();
+            }
+        }
+
+        public void ConnectionStatusChanged(int status, int machineInfo)
+        {
+            if (this.m_ConnectionStatusChangedDelegate != null)
+            {
+                this.m_ConnectionStatusChangedDelegate(status, machineInfo);
+            }
+        }
+
+        public void Initialized()
+        {
+            if (this.m_InitializedDelegate != null)
+            {
+                this.m_InitializedDelegate();
+            }
+        }
+
+        public void LiveStreamOff()
+        {
+            if (this.m_LiveStreamOffDelegate != null)
+            {
+                this.m_LiveStreamOffDelegate();
+            }
+        }
+
+        public void LiveStreamOn()
+        {
+            if (this.m_LiveStreamOnDelegate != null)
+            {
+                this.m_LiveStreamOnDelegate();
+            }
+        }
+
+        public void NewObjectDetected(int x, int y, int height, int rows)
+        {
+            if (this.m_NewObjectDetectedDelegate != null)
+            {
+                this.m_NewObjectDetectedDelegate(x, y, height, rows);
+            }
+        }
+
+        public void NotifyImageReady(string fileName)
+        {
+            if (this.m_NotifyImageReadyDelegate != null)
+            {
+                this.m_NotifyImageReadyDelegate(fileName);
+            }
+        }
+
+        public void NotifyImageReadyOnMemory(ref short imageData, int width, int height, int rectId, ref bool useForFormAndPosition)
+        {
+            if (this.m_NotifyImageReadyOnMemoryDelegate != null)
+            {
+                this.m_NotifyImageReadyOnMemoryDelegate(ref imageData, width, height, rectId, ref useForFormAndPosition);
+            }
+        }
+
+        public void ReRegisterUserLicence(int foundUsbKeyId)
+        {
+            if (this.m_ReRegisterUserLicenceDelegate != null)
+            {
+                this.m_ReRegisterUserLicenceDelegate(foundUsbKeyId);
+            }
+        }
+
+        public void MouseDown(short button, short shift, float x, float y)
+        {
+            if (this.m_MouseDownDelegate != null)
+            {
+                this.m_MouseDownDelegate(button, shift, x, y);
+            }
+        }
+
+        public void MouseUp(short button, short shift, float x, float y)
+        {
+            if (this.m_MouseUpDelegate != null)
+            {
+                this.m_MouseUpDelegate(button, shift, x, y);
+            }
+        }
+
+        public void KeyDown(short keyCode, short shift)
+        {
+            if (this.m_KeyDownDelegate != null)
+            {
+                this.m_KeyDownDelegate(keyCode, shift);
+            }
+        }
+
+        public void KeyUp(short keyCode, short shift)
+        {
+            if (this.m_KeyUpDelegate != null)
+            {
+                this.m_KeyUpDelegate(keyCode, shift);
+            }
+        }
+
+        public void KeyPress(short keyAscii)
+        {
+            if (this.m_KeyPressDelegate != null)
+            {
+                this.m_KeyPressDelegate(keyAscii);
+            }
+        }
+
+        internal __Cam_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_GetSettingsDelegate = null;
+            this.m_SettingsSelectedDelegate = null;
+            this.m_CamClosedDelegate = null;
+            this.m_CamOpenDelegate = null;
+            this.m_CamErrorDelegate = null;
+            this.m_ConnectionStatusChangedDelegate = null;
+            this.m_InitializedDelegate = null;
+            this.m_LiveStreamOffDelegate = null;
+            this.m_LiveStreamOnDelegate = null;
+            this.m_NewObjectDetectedDelegate = null;
+            this.m_NotifyImageReadyDelegate = null;
+            this.m_NotifyImageReadyOnMemoryDelegate = null;
+            this.m_ReRegisterUserLicenceDelegate = null;
+            this.m_MouseDownDelegate = null;
+            this.m_MouseUpDelegate = null;
+            this.m_KeyDownDelegate = null;
+            this.m_KeyUpDelegate = null;
+            this.m_KeyPressDelegate = null;
+        }
+    }
+}
