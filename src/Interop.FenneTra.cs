@@ -3,60 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace FenneTra
 {
-    [Guid("06B67DC7-B486-4241-9536-236E34BA1D63")]
-    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface __Cam
-    {
-    }
-    
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public delegate void __Cam_GetSettingsEventHandler(ref int nMediaID);
-
-    public delegate void __Cam_SettingsSelectedEventHandler(int nMediaID);
-
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public delegate void __Cam_CamClosedEventHandler();
-
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public delegate void __Cam_CamOpenEventHandler();
-
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public delegate void __Cam_CamErrorEventHandler();
-
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public delegate void __Cam_ConnectionStatusChangedEventHandler(int nStatus, int lMachineInfo);
-    
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public delegate void __Cam_InitializedEventHandler();
-
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public delegate void __Cam_LiveStreamOffEventHandler();
-
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public delegate void __Cam_LiveStreamOnEventHandler();
-
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public delegate void __Cam_NewObjectDetectedEventHandler(int X, int Y, int Height, int Rows);
-
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public delegate void __Cam_NotifyImageReadyEventHandler(string FileName);
-
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public delegate void __Cam_NotifyImageReadyOnMemoryEventHandler(ref short rArray, int Width, int Height, int RectId, ref bool UseForFormAndPosition);
-
-    public delegate void __Cam_ReRegisterUserLicenceEventHandler(int nFoundUSBKeyID);
-
-    public delegate void __Cam_MouseDownEventHandler(short Button, short Shift, float x, float y);
-
-    public delegate void __Cam_MouseUpEventHandler(short Button, short Shift, float x, float y);
-
-    public delegate void __Cam_KeyDownEventHandler(short KeyCode, short Shift);
-
-    public delegate void __Cam_KeyUpEventHandler(short KeyCode, short Shift);
-
-    public delegate void __Cam_KeyPressEventHandler(short KeyAscii);
-
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class __Cam_SinkHelper : __Cam

@@ -251,5 +251,41 @@ namespace FenneTra
         [DispId(1610809764)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetLastConnectedSerialNumberString();
+        
+        public virtual extern event __Cam_GetSettingsEventHandler GetSettings;
+        
+        public virtual extern event __Cam_SettingsSelectedEventHandler SettingsSelected;
+        
+        public virtual extern event __Cam_CamClosedEventHandler CamClosed;
+        
+        public virtual extern event __Cam_CamOpenEventHandler CamOpen;
+        
+        public virtual extern event __Cam_CamErrorEventHandler CamError;
+        
+        public virtual extern event __Cam_ConnectionStatusChangedEventHandler ConnectionStatusChanged;
+        
+        public virtual extern event __Cam_InitializedEventHandler Initialized;
+        
+        public virtual extern event __Cam_LiveStreamOffEventHandler LiveStreamOff;
+        
+        public virtual extern event __Cam_LiveStreamOnEventHandler LiveStreamOn;
+        
+        public virtual extern event __Cam_NewObjectDetectedEventHandler NewObjectDetected;
+        
+        public virtual extern event __Cam_NotifyImageReadyEventHandler NotifyImageReady;
+        
+        public virtual extern event __Cam_NotifyImageReadyOnMemoryEventHandler NotifyImageReadyOnMemory;
+        
+        public virtual extern event __Cam_ReRegisterUserLicenceEventHandler ReRegisterUserLicence;
+        
+        public virtual extern event __Cam_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event __Cam_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event __Cam_KeyDownEventHandler KeyDown;
+        
+        public virtual extern event __Cam_KeyUpEventHandler KeyUp;
+        
+        public virtual extern event __Cam_KeyPressEventHandler KeyPress;
     }
 }
