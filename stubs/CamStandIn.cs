@@ -159,6 +159,10 @@ namespace FenneTra.Stubs
 
         public int SetSelection(int left, int right, int top, int bottom)
         {
+            if (right <= left || bottom <= top)
+            {
+                return -1;
+            }
             this.selection = new[] { left, right, top, bottom };
             return 0;
         }
