@@ -45,19 +45,19 @@ namespace FenneTra
 
         public __Cam_KeyPressEventHandler m_KeyPressDelegate;
 
-        public void GetSettings(ref int mediaId)
+        public void GetSettings(ref int iSettingsBitArray)
         {
             if (this.m_GetSettingsDelegate != null)
             {
-                this.m_GetSettingsDelegate(ref mediaId);
+                this.m_GetSettingsDelegate(ref iSettingsBitArray);
             }
         }
 
-        public void SettingsSelected(int mediaId)
+        public void SettingsSelected(int iSelectedBitArray)
         {
             if (this.m_SettingsSelectedDelegate != null)
             {
-                this.m_SettingsSelectedDelegate(mediaId);
+                this.m_SettingsSelectedDelegate(iSelectedBitArray);
             }
         }
 
@@ -85,11 +85,11 @@ namespace FenneTra
             }
         }
 
-        public void ConnectionStatusChanged(int status, int machineInfo)
+        public void ConnectionStatusChanged(int oldStatus, int newStatus)
         {
             if (this.m_ConnectionStatusChangedDelegate != null)
             {
-                this.m_ConnectionStatusChangedDelegate(status, machineInfo);
+                this.m_ConnectionStatusChangedDelegate(oldStatus, newStatus);
             }
         }
 
@@ -117,11 +117,11 @@ namespace FenneTra
             }
         }
 
-        public void NewObjectDetected(int x, int y, int height, int rows)
+        public void NewObjectDetected(int status, int objCounter, int autoBrightnessSteadyState, int numValidCorners)
         {
             if (this.m_NewObjectDetectedDelegate != null)
             {
-                this.m_NewObjectDetectedDelegate(x, y, height, rows);
+                this.m_NewObjectDetectedDelegate(status, objCounter, autoBrightnessSteadyState, numValidCorners);
             }
         }
 
@@ -133,19 +133,19 @@ namespace FenneTra
             }
         }
 
-        public void NotifyImageReadyOnMemory(ref short imageData, int width, int height, int rectId, ref bool useForFormAndPosition)
+        public void NotifyImageReadyOnMemory(ref short pImg, int width, int height, int bitPerPixel, ref bool handled)
         {
             if (this.m_NotifyImageReadyOnMemoryDelegate != null)
             {
-                this.m_NotifyImageReadyOnMemoryDelegate(ref imageData, width, height, rectId, ref useForFormAndPosition);
+                this.m_NotifyImageReadyOnMemoryDelegate(ref pImg, width, height, bitPerPixel, ref handled);
             }
         }
 
-        public void ReRegisterUserLicence(int foundUsbKeyId)
+        public void ReRegisterUserLicence(int status)
         {
             if (this.m_ReRegisterUserLicenceDelegate != null)
             {
-                this.m_ReRegisterUserLicenceDelegate(foundUsbKeyId);
+                this.m_ReRegisterUserLicenceDelegate(status);
             }
         }
 
