@@ -3,7 +3,7 @@ namespace FenneTra
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("87B190F1-2BC1-4B90-8AC3-51EFD43945B4")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface Cam___v2
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

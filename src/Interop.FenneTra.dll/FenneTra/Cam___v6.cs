@@ -3,7 +3,7 @@ namespace FenneTra
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10), Guid("66F3CD65-9893-4154-8078-CC91A216A68D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("66F3CD65-9893-4154-8078-CC91A216A68D")]
     public interface Cam___v6
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030098)]
