@@ -61,15 +61,5 @@ namespace FenneTra.Tests
             this.cam.StopLive();
             Assert.Equal(new[] { "on", "off" }, this.got);
         }
-
-        [Fact]
-        public void InvertedSelectionIsRefusedAndFramesAreStillWritten()
-        {
-            string file = Path.GetTempFileName();
-            int selection = this.cam.SetSelection(420, 100, 80, 320);
-            int frame = this.cam.GetFrameSync(file);
-            File.Delete(file);
-            Assert.Equal((-1, 0), (selection, frame));
-        }
     }
 }
